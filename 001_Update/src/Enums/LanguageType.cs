@@ -1,0 +1,7 @@
+namespace Update.Enums
+{
+    public enum LanguageType
+    {
+        Danish, English, Unknown
+    }
+}

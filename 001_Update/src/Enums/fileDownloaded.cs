@@ -1,0 +1,7 @@
+namespace Update.Enums
+{
+    public enum fileDownloaded
+    {
+        Automatically, Manually, NotDownloaded
+    }
+}

@@ -1,0 +1,16 @@
+namespace PrinoRel
+{
+    class ClassLanguage
+    {
+
+        public void GetSavedLanguageFromFile()
+        {
+
+        }
+
+        public void UpdateFormTextToEnglish()
+        {
+
+        }
+    }
+}
