@@ -891,7 +891,7 @@ namespace PrinoRel
             buttonVindzoner.Text = "Vindzoner";
             buttonHonorar.Text = "Honorar";
             buttonPunktfundament.Text = "Punktfundament";
-            buttonStribefundament.Text = "Stibefundament";
+            buttonStribefundament.Text = "Stribefundament";
 
             // Only the displayed text changes. Which PDF opens is decided on click by
             // radioButtonDansk, not by this text.
