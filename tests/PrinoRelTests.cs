@@ -1,3 +1,4 @@
+using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Diagnostics;
@@ -123,7 +124,7 @@ namespace PrinoRel.Tests
             using (FormPrinoRel form = new FormPrinoRel())
             {
                 const string folder = @"C:\Program Files (x86)\PrinoRel\Brugervejledninger\";
-                System.Action click = () => Helpers.Call(form, "linkLabelSkivemodelBrugervejledning_LinkClicked", null, null);
+                Action click = () => Helpers.Call(form, "linkLabelSkivemodelBrugervejledning_LinkClicked", null, null);
                 Assert.Equal("Filen " + folder + "Skivemodel - Brugervejledning.pdf kunne ikke findes på filplaceringen.", Assert.Single(Helpers.Dialogs(click)));
                 form.radioButtonEnglish.Checked = true;
                 Assert.Equal("Filen " + folder + "ShearWalls - User Instruction.pdf kunne ikke findes på filplaceringen.", Assert.Single(Helpers.Dialogs(click)));
