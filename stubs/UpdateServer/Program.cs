@@ -43,10 +43,10 @@ namespace UpdateServer
             if (name == "Programfiloversigt.php")
             {
                 string programName = request.QueryString["programName"] ?? "";
-                string line = File.ReadAllLines(Path.Combine(folder, "Programfiloversigt.txt"))
-                    .FirstOrDefault(l => l.Split('|').Length >= 4
-                        && string.Equals(l.Split('|')[1], programName, StringComparison.OrdinalIgnoreCase));
-                return line == null ? null : Encoding.UTF8.GetBytes(line);
+                string[] fields = File.ReadAllLines(Path.Combine(folder, "Programfiloversigt.txt"))
+                    .Select(line => line.Split('|'))
+                    .FirstOrDefault(f => f.Length >= 4 && string.Equals(f[1], programName, StringComparison.OrdinalIgnoreCase));
+                return fields == null ? null : Encoding.UTF8.GetBytes(string.Join("|", fields));
             }
             string file = Path.Combine(folder, "files", name);
             return File.Exists(file) ? File.ReadAllBytes(file) : null;
