@@ -85,6 +85,7 @@ namespace PrinoRel.Tests
                 Assert.Equal("Velkommen til PrinoRel", form.Text);
                 Assert.Equal("Stribefundament", Helpers.Field<Button>(form, "buttonStribefundament").Text);
                 Assert.Equal("Din adgang til PrinoRels programpakke er begrænset.", limited.labelDinAdgang.Text);
+                Assert.Equal("Seneste Projekter", recent.Text);
                 Assert.Equal("Filnavn", recent.dataGridViewRecentProjects.Columns[1].HeaderText);
                 Assert.Equal("Dansk", File.ReadAllLines(Sprog)[0]);
             }

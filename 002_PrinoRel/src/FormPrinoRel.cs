@@ -922,6 +922,8 @@ namespace PrinoRel
             formRecentProjects.dataGridViewRecentProjects.Columns[3].HeaderText = "Senest åbnet";
             buttonLatestProjects.Text = "Seneste Projekter";
 
+            formRecentProjects.Text = "Seneste Projekter";
+
             // The choice is kept in Sprog.txt in a PrinoRel folder under ApplicationData, as one
             // line: "Dansk" or "English". SetSavedLanguageInForms reads back only that first line.
             string folder = Environment.GetFolderPath(Environment.SpecialFolder.ApplicationData);
