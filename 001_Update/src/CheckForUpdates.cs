@@ -76,12 +76,14 @@ namespace Update
             {
                 string[] fileContent;
 
-                WebClient client = new WebClient();
-                Stream stream = client.OpenRead(URL);
-                StreamReader reader = new StreamReader(stream);
-                String content = reader.ReadToEnd();
+                using (WebClient client = new WebClient())
+                using (Stream stream = client.OpenRead(URL))
+                using (StreamReader reader = new StreamReader(stream))
+                {
+                    String content = reader.ReadToEnd();
 
-                fileContent = content.Split('|');
+                    fileContent = content.Split('|');
+                }
 
                 onlineProgram = getProgramFromString(fileContent);
 
@@ -111,7 +113,8 @@ namespace Update
         }
         private void compareOnlineWithInstalled()
         {
-            if (installedProgram.Version.CompareTo(onlineProgram.Version) < 0)
+            // Without an installed version (no third argument) the online version counts as newer.
+            if (onlineProgram.Version.CompareTo(installedProgram.Version) > 0)
             {
                 programToDownload = new ProgramModel()
                 {
