@@ -41,6 +41,25 @@ namespace PrinoRel.Tests
             {
                 Assert.Equal("Version 1.2.3", Helpers.Field<Label>(form, "labelVersion").Text);
             }
+
+            // An installed Update.exe, here a script that writes down its arguments, gets a path
+            // with spaces as one argument.
+            string updater = "/Program Files (x86)/PrinoRel/Programmoduler/Update.exe";
+            string arguments = Path.Combine(Helpers.Root, "arguments.txt");
+            Directory.CreateDirectory(Path.GetDirectoryName(updater));
+            File.WriteAllText(updater, "#!/bin/sh\nprintf '%s\\n' \"$@\" > '" + arguments + "'\n");
+            Process.Start("chmod", "+x '" + updater + "'").WaitForExit();
+            try
+            {
+                Helpers.Workbook(Programmoduler + "Installation.xlsm", 2, 3, 3, new[] { "Dansk" }, new[] { @"C:\Program Files (x86)\PrinoRel" }, new[] { "1.2.3" });
+                Assert.Empty(Helpers.Dialogs(new ClassInstallation().HentInstallationsfil));
+                for (int i = 0; i < 50 && !File.Exists(arguments); i++) System.Threading.Thread.Sleep(100);
+                Assert.Equal(new[] { "da", @"C:\Program Files (x86)\PrinoRel", "1.2.3" }, File.ReadAllLines(arguments));
+            }
+            finally
+            {
+                Directory.Delete("/Program Files (x86)", true);
+            }
         }
 
         [Fact]

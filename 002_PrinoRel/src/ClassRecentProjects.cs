@@ -24,33 +24,35 @@ namespace PrinoRel
 
             try
             {
-                XLWorkbook workbook = new XLWorkbook(fileSenesteProjekter);
-                var sheet = workbook.Worksheet(1);
-
-                int row_i = 1;
-                // Any non-empty seed lets the loop read row 1; the value itself is never kept.
-                string program_i = "hgfhg";
-                string filename_i = "";
-                string path_i = "";
-                string date_i = "";
-                
-                // Reading stops at the first row whose column A is empty, so any rows below a gap
-                // are ignored.
-                while (program_i != "")
+                using (XLWorkbook workbook = new XLWorkbook(fileSenesteProjekter))
                 {
-                    program_i = Convert.ToString(sheet.Row(row_i).Cell(1).Value);
-                    filename_i = Convert.ToString(sheet.Row(row_i).Cell(2).Value);
-                    path_i = Convert.ToString(sheet.Row(row_i).Cell(3).Value);
-                    date_i = Convert.ToString(sheet.Row(row_i).Cell(4).Value);
+                    var sheet = workbook.Worksheet(1);
 
-                    ObjectRecentProject obP = new ObjectRecentProject(program_i, filename_i, path_i, date_i);
-                    InfoAboutRecentProjects.Add(obP);
+                    int row_i = 1;
+                    // Any non-empty seed lets the loop read row 1; the value itself is never kept.
+                    string program_i = "hgfhg";
+                    string filename_i = "";
+                    string path_i = "";
+                    string date_i = "";
+                
+                    // Reading stops at the first row whose column A is empty, so any rows below a gap
+                    // are ignored.
+                    while (program_i != "")
+                    {
+                        program_i = Convert.ToString(sheet.Row(row_i).Cell(1).Value);
+                        filename_i = Convert.ToString(sheet.Row(row_i).Cell(2).Value);
+                        path_i = Convert.ToString(sheet.Row(row_i).Cell(3).Value);
+                        date_i = Convert.ToString(sheet.Row(row_i).Cell(4).Value);
 
-                    row_i += 1;
+                        ObjectRecentProject obP = new ObjectRecentProject(program_i, filename_i, path_i, date_i);
+                        InfoAboutRecentProjects.Add(obP);
+
+                        row_i += 1;
+                    }
+                    // The last entry is the blank row that ended the loop; with an empty row 1 the
+                    // list ends up empty.
+                    InfoAboutRecentProjects.RemoveAt((InfoAboutRecentProjects.Count)-1);
                 }
-                // The last entry is the blank row that ended the loop; with an empty row 1 the
-                // list ends up empty.
-                InfoAboutRecentProjects.RemoveAt((InfoAboutRecentProjects.Count)-1);
             }
             catch
             {

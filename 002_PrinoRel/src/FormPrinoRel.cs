@@ -1293,7 +1293,7 @@ namespace PrinoRel
                     }
                     if (p.Program == "Gennemlokning")
                     {
-                        p.Program = "Gennemlokning";
+                        p.Program = "PunchingShear";
                     }
                     if (p.Program == "Staalsoejle")
                     {

@@ -67,8 +67,8 @@ namespace PrinoRel {
         }
 
         private void dataGridViewRecentProjects_KeyDown(object sender, KeyEventArgs e) {
-            if (e.KeyCode.Equals(Keys.Return)) {
-                // Uses the current row, not the selection.
+            if (e.KeyCode.Equals(Keys.Return) && dataGridViewRecentProjects.CurrentRow != null) {
+                // Uses the current row, not the selection; an empty grid has none.
                 DataGridViewRow datagridviewRow =
                     dataGridViewRecentProjects.CurrentRow;
                 string fileName = datagridviewRow.Cells[2].Value.ToString() + "\\" +
