@@ -10,7 +10,7 @@ namespace PrinoRel {
     /// </summary>
     public class FormRecentProjects : Form {
         private System.Windows.Forms.DataGridViewTextBoxColumn ColumnProgram;
-        private System.Windows.Forms.DataGridViewTextBoxColumn ColumnDato;
+        private System.Windows.Forms.DataGridViewTextBoxColumn ColumnFilnavn;
         private System.Windows.Forms.DataGridViewTextBoxColumn ColumnSti;
         public System.Windows.Forms.DataGridView dataGridViewRecentProjects;
         private System.Windows.Forms.DataGridViewTextBoxColumn Dato;
@@ -34,7 +34,7 @@ namespace PrinoRel {
             return width;
         }
 
-        public void FormLatestProjects_Load(object sender, EventArgs e) {
+        public void FormRecentProjects_Load(object sender, EventArgs e) {
             Width = getGridWidth();
             dataGridViewRecentProjects.ClearSelection();
         }
@@ -49,12 +49,11 @@ namespace PrinoRel {
                 // A folder "C:\P" with the name "Beam" gives "C:\P\Beam.xlsm".
                 string fileName = datagridviewRow.Cells[2].Value.ToString() + "\\" +
                                   datagridviewRow.Cells[1].Value.ToString() + ".xlsm";
-                string cmd = fileName;
                 var proc = new Process();
                 try {
                     // The path goes to the shell, which opens the file with its associated
                     // program. When the file is missing, Start throws and its row is removed.
-                    proc.StartInfo = new ProcessStartInfo(cmd);
+                    proc.StartInfo = new ProcessStartInfo(fileName);
                     proc.Start();
                 } catch {
                     MessageBox.Show("Filen " + fileName +
@@ -73,10 +72,9 @@ namespace PrinoRel {
                     dataGridViewRecentProjects.CurrentRow;
                 string fileName = datagridviewRow.Cells[2].Value.ToString() + "\\" +
                                   datagridviewRow.Cells[1].Value.ToString() + ".xlsm";
-                string cmd = fileName;
                 var proc = new Process();
                 try {
-                    proc.StartInfo = new ProcessStartInfo(cmd);
+                    proc.StartInfo = new ProcessStartInfo(fileName);
                     proc.Start();
                 } catch {
                     MessageBox.Show("Filen " + fileName +
@@ -104,7 +102,7 @@ namespace PrinoRel {
                     typeof(FormRecentProjects));
             dataGridViewRecentProjects = new DataGridView();
             ColumnProgram = new DataGridViewTextBoxColumn();
-            ColumnDato = new DataGridViewTextBoxColumn();
+            ColumnFilnavn = new DataGridViewTextBoxColumn();
             ColumnSti = new DataGridViewTextBoxColumn();
             Dato = new DataGridViewTextBoxColumn();
             ((System.ComponentModel.ISupportInitialize)dataGridViewRecentProjects).BeginInit();
@@ -121,7 +119,7 @@ namespace PrinoRel {
             dataGridViewRecentProjects.ColumnHeadersHeightSizeMode =
                 DataGridViewColumnHeadersHeightSizeMode.AutoSize;
             dataGridViewRecentProjects.Columns.AddRange(
-                new DataGridViewColumn[] {ColumnProgram, ColumnDato,
+                new DataGridViewColumn[] {ColumnProgram, ColumnFilnavn,
                     ColumnSti, Dato});
             dataGridViewRecentProjects.Dock = DockStyle.Fill;
             dataGridViewRecentProjects.GridColor = System.Drawing.SystemColors.Control;
@@ -148,13 +146,13 @@ namespace PrinoRel {
             ColumnProgram.SortMode = DataGridViewColumnSortMode.NotSortable;
             ColumnProgram.Width = 52;
 
-            //ColumnDato
-            ColumnDato.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
-            ColumnDato.HeaderText = "Filnavn";
-            ColumnDato.Name = "ColumnDato";
-            ColumnDato.ReadOnly = true;
-            ColumnDato.SortMode = DataGridViewColumnSortMode.NotSortable;
-            ColumnDato.Width = 47;
+            //ColumnFilnavn
+            ColumnFilnavn.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
+            ColumnFilnavn.HeaderText = "Filnavn";
+            ColumnFilnavn.Name = "ColumnFilnavn";
+            ColumnFilnavn.ReadOnly = true;
+            ColumnFilnavn.SortMode = DataGridViewColumnSortMode.NotSortable;
+            ColumnFilnavn.Width = 47;
 
             //ColumnSti
             ColumnSti.AutoSizeMode = DataGridViewAutoSizeColumnMode.AllCells;
@@ -181,7 +179,7 @@ namespace PrinoRel {
             MinimizeBox = false;
             Name = "FormRecentProjects";
             Text = "Seneste Projekter";
-            Load += FormLatestProjects_Load;
+            Load += FormRecentProjects_Load;
             ((System.ComponentModel.ISupportInitialize)dataGridViewRecentProjects).EndInit();
             ResumeLayout(false);
         }
