@@ -168,7 +168,7 @@ namespace PrinoRel
             resources.ApplyResources(this.buttonRytmiskpersonlastDaek, "buttonRytmiskpersonlastDaek");
             this.buttonRytmiskpersonlastDaek.Name = "buttonRytmiskpersonlastDaek";
             this.buttonRytmiskpersonlastDaek.UseVisualStyleBackColor = true;
-            this.buttonRytmiskpersonlastDaek.Click += new System.EventHandler(this.buttonRytmiskpersonlastEnkeltspaendtdaek_Click);
+            this.buttonRytmiskpersonlastDaek.Click += new System.EventHandler(this.buttonRytmiskpersonlastDaek_Click);
             // 
             // buttonRytmiskpersonlastBjaelke
             // 
@@ -224,7 +224,7 @@ namespace PrinoRel
             resources.ApplyResources(this.buttonBetonsoejleR, "buttonBetonsoejleR");
             this.buttonBetonsoejleR.Name = "buttonBetonsoejleR";
             this.buttonBetonsoejleR.UseVisualStyleBackColor = true;
-            this.buttonBetonsoejleR.Click += new System.EventHandler(this.buttonBetonsoejleRB_Click);
+            this.buttonBetonsoejleR.Click += new System.EventHandler(this.buttonBetonsoejleR_Click);
             // 
             // buttonBetonsoejleC
             // 
@@ -266,7 +266,7 @@ namespace PrinoRel
             resources.ApplyResources(this.buttonDaekBjaelker, "buttonDaekBjaelker");
             this.buttonDaekBjaelker.Name = "buttonDaekBjaelker";
             this.buttonDaekBjaelker.UseVisualStyleBackColor = true;
-            this.buttonDaekBjaelker.Click += new System.EventHandler(this.buttonDaekBjaelker_Click_1);
+            this.buttonDaekBjaelker.Click += new System.EventHandler(this.buttonDaekBjaelker_Click);
             // 
             // radioButtonDansk
             // 
@@ -428,7 +428,7 @@ namespace PrinoRel
             resources.ApplyResources(this.buttonStaalsoejle, "buttonStaalsoejle");
             this.buttonStaalsoejle.Name = "buttonStaalsoejle";
             this.buttonStaalsoejle.UseVisualStyleBackColor = true;
-            this.buttonStaalsoejle.Click += new System.EventHandler(this.buttonSteelColumn_Click);
+            this.buttonStaalsoejle.Click += new System.EventHandler(this.buttonStaalsoejle_Click);
             // 
             // buttonLatestProjects
             // 

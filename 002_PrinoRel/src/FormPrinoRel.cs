@@ -228,7 +228,7 @@ namespace PrinoRel
         /// handler, so an absent workbook reaches the user as limited access rather than as a file
         /// error.
         /// </summary>
-        private void buttonDaekBjaelker_Click_1(object sender, EventArgs e)
+        private void buttonDaekBjaelker_Click(object sender, EventArgs e)
         {
             // The path is fixed to the 32-bit Program Files folder. The workbook must sit there
             // under exactly this name, Danish letters included.
@@ -429,7 +429,7 @@ namespace PrinoRel
             }
         }
 
-        private void buttonBetonsoejleRB_Click(object sender, EventArgs e)
+        private void buttonBetonsoejleR_Click(object sender, EventArgs e)
         {
             string installationFile = @"C:\Program Files (x86)\PrinoRel\Betonsøjle-R.xlsm";
 
@@ -478,10 +478,7 @@ namespace PrinoRel
             }
         }
 
-        /// <summary>
-        /// Wired to buttonRytmiskpersonlastDaek in the designer.
-        /// </summary>
-        private void buttonRytmiskpersonlastEnkeltspaendtdaek_Click(object sender, EventArgs e)
+        private void buttonRytmiskpersonlastDaek_Click(object sender, EventArgs e)
         {
             string installationFile = @"C:\Program Files (x86)\PrinoRel\RytmiskPersonlast-Dæk.xlsm";
 
@@ -597,10 +594,7 @@ namespace PrinoRel
             }
         }
 
-        /// <summary>
-        /// Wired to buttonStaalsoejle in the designer.
-        /// </summary>
-        private void buttonSteelColumn_Click(object sender, EventArgs e)
+        private void buttonStaalsoejle_Click(object sender, EventArgs e)
         {
             string installationFile = @"C:\Program Files (x86)\PrinoRel\Stålsøjle.xlsm";
 
