@@ -143,7 +143,7 @@ namespace Update
                     DialogResult result = MessageBox.Show(language.DownloadMessage, language.DownloadHeader, MessageBoxButtons.YesNo);
                     if (result == DialogResult.Yes)
                     {
-                        System.Diagnostics.Process.Start(programToDownload.DownLoadURL);
+                        Process.Start(programToDownload.DownLoadURL);
                         programToDownload.fileDownloaded = fileDownloaded.Manually;
                     }
                     else

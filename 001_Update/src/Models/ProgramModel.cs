@@ -15,16 +15,14 @@ namespace Update.Models
         {
             get
             {
-                string path = CheckForUpdates.AppDataFolderPath + Name + "_" + Version.ToString().Replace(".", "") + fileTypeExtension;
-                return path;
+                return CheckForUpdates.AppDataFolderPath + Name + "_" + Version.ToString().Replace(".", "") + fileTypeExtension;
             }
         }
         public string fileTypeExtension
         {
             get
             {
-                string extension = IO.Path.GetExtension(DownLoadURL);
-                return extension;
+                return IO.Path.GetExtension(DownLoadURL);
             }
         }
 
